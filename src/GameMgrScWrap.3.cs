@@ -1,0 +1,1024 @@
+public partial class GameMgrScWrap
+{
+	/// <summary>
+	/// Setter called from Lua when a script assigns a field of GameMgrSc. Stack slot 1 holds the
+	/// receiver and slot 2 holds the new value. The attribute lets this static method be handed to
+	/// native Lua code as a LuaCSFunction under ahead-of-time compilation. The try/catch stops
+	/// managed exceptions from unwinding into the native caller and raises them as Lua errors
+	/// instead.
+	/// </summary>
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id21(System.IntPtr L)
+	{
+		// Declared before the try so the catch block can still read it. If it moved inside the
+		// try, the catch could not tell a nil receiver from a later failure and could not pick the
+		// message.
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			// A null obj casts to null without throwing. A nil receiver therefore fails only at
+			// the field assignment, with obj still null, and gets the nil message. A non-null
+			// object of another type throws InvalidCastException here instead, and its message is
+			// passed through.
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Argument 2 must be a real Lua boolean. It is type-checked rather than read by Lua
+			// truthiness, so passing 0, 1 or a string raises an error instead of setting the flag.
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id21 = task_id;
+			// No values are pushed back, so the assignment yields nothing to the script.
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			// The error text depends on whether argument 1 came back null. A nil receiver gets
+			// Lua's own "attempt to index ... on a nil value" wording, naming this field. Any
+			// other failure keeps the exception's own message, such as a receiver of the wrong
+			// type or a rejected argument 2. Every setter in this class follows the same rule with
+			// its own field name.
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id21 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id22(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id22 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id22 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id23(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id23 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id23 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id24(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id24 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id24 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id25(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id25 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id25 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id26(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id26 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id26 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id27(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id27 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id27 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id28(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id28 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id28 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id29(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id29 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id29 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id30(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Unlike most neighbouring task fields, task_id30 holds an int, so scripts must pass a
+			// number here and a boolean is rejected. The double from Lua is truncated toward zero:
+			// 3.9 stores 3 and -2.7 stores -2. In the default unchecked context, NaN or a value
+			// outside the int range yields an unspecified int, not an exception.
+			int task_id = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.task_id30 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id30 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id30b(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// task_id30b takes a boolean even though task_id30 above takes a number. Scripts must
+			// match each field's type, not the shared prefix.
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id30b = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id30b on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id30Zong(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Same truncation as task_id30: 12.5 stores 12 and -0.5 stores 0.
+			int task_id30Zong = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.task_id30Zong = task_id30Zong;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id30Zong on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id31(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id31 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id31 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id32(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id32 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id32 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id33(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id33 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id33 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id34(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id34 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id34 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id35(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id35 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id35 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id36(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Another numeric task field among the boolean ones. Fractions truncate toward zero,
+			// so 7.99 stores 7.
+			int task_id = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.task_id36 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id36 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id37(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id37 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id37 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id38(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id38 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id38 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id39(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Numeric, not boolean, like task_id30 and task_id36. Fractions truncate toward zero.
+			int task_id = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.task_id39 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id39 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id40(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id40 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id40 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id41(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id41 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id41 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id42(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id42 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id42 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id43(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Numeric field. The double is truncated toward zero before it is stored.
+			int task_id = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.task_id43 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id43 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id44(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id44 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id44 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id45(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id45 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id45 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id46(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id46 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id46 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id47(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id47 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id47 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id48(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id48 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id48 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id49(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id49 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id49 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id50(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id50 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id50 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id51(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.task_id51 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id51 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_task_id54(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Numeric field, truncated toward zero like the other int task counters.
+			int task_id = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.task_id54 = task_id;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index task_id54 on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_add_mp(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// The mana bonus is truncated toward zero, so 10.6 stores 10 and -10.6 stores -10. No
+			// clamp is applied here, so negative values are stored as given.
+			int add_mp = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.add_mp = add_mp;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index add_mp on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_add_hp(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Same truncation as add_mp: 25.9 stores 25. Negative values also pass through
+			// unchanged.
+			int add_hp = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.add_hp = add_hp;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index add_hp on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_player_neice_flag(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Narrowed from double to float, so precision beyond about seven significant digits is
+			// lost. 16777217 stores 16777216, and 0.1 stores the nearest float rather than exactly
+			// 0.1. Comparing this field for equality with a Lua number can therefore fail after a
+			// round trip.
+			float player_neice_flag = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.player_neice_flag = player_neice_flag;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index player_neice_flag on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_petOs(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Same strict boolean check as the task flags. A number or nil in slot 2 raises an
+			// error instead of being treated as true or false.
+			bool petOs = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			gameMgrSc.petOs = petOs;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index petOs on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_pet1_lv(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Pet levels are stored as ints, so 4.5 stores 4. The same truncation applies to
+			// pet2_lv through pet5_lv below, and no range limit is applied at this layer.
+			int pet1_lv = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.pet1_lv = pet1_lv;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet1_lv on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_pet2_lv(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Same conversion as pet1_lv. Only the target field differs.
+			int pet2_lv = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.pet2_lv = pet2_lv;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet2_lv on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_pet3_lv(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			int pet3_lv = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.pet3_lv = pet3_lv;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet3_lv on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_pet4_lv(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			int pet4_lv = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.pet4_lv = pet4_lv;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet4_lv on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_pet5_lv(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			int pet5_lv = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.pet5_lv = pet5_lv;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet5_lv on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_pet1_Name(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Argument 2 goes through ToLua's string check before anything is written. If the
+			// check throws, pet1_Name keeps its previous value, because the assignment below never
+			// runs.
+			string pet1_Name = LuaInterface.ToLua.CheckString(L, 2);
+			gameMgrSc.pet1_Name = pet1_Name;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet1_Name on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_pet2_Name(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Same string check as pet1_Name. A failure leaves pet2_Name unchanged.
+			string pet2_Name = LuaInterface.ToLua.CheckString(L, 2);
+			gameMgrSc.pet2_Name = pet2_Name;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet2_Name on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_pet3_Name(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			string pet3_Name = LuaInterface.ToLua.CheckString(L, 2);
+			gameMgrSc.pet3_Name = pet3_Name;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet3_Name on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_pet4_Name(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			string pet4_Name = LuaInterface.ToLua.CheckString(L, 2);
+			gameMgrSc.pet4_Name = pet4_Name;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet4_Name on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_pet5_Name(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			string pet5_Name = LuaInterface.ToLua.CheckString(L, 2);
+			gameMgrSc.pet5_Name = pet5_Name;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet5_Name on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_pet1_hg(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			// Truncated toward zero like the pet levels, so 99.9 stores 99. The same applies to
+			// pet2_hg and pet3_hg below.
+			int pet1_hg = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.pet1_hg = pet1_hg;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet1_hg on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_pet2_hg(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			int pet2_hg = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.pet2_hg = pet2_hg;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet2_hg on a nil value" : e.Message);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int set_pet3_hg(System.IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = LuaInterface.ToLua.ToObject(L, 1);
+			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			int pet3_hg = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			gameMgrSc.pet3_hg = pet3_hg;
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet3_hg on a nil value" : e.Message);
+		}
+	}
+}
