@@ -364,4 +364,1444 @@ public partial class GameMgrScWrap
 			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetGame_money(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int o = obj.GetGame_money();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int AddGame_money(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.AddGame_money(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetGame_level(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int o = obj.GetGame_level();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int AddGame_level(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.AddGame_level(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetGameExp(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int o = obj.GetGameExp();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int AddGameExp(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.AddGameExp(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetCurPet(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int o = obj.GetCurPet();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int SetCurPet(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.SetCurPet(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetItem_list(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int[] o = obj.GetItem_list();
+			LuaInterface.ToLua.Push(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int AddItemNum(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			obj.AddItemNum(arg0,arg1);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int JianItemNum(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			bool o = obj.JianItemNum(arg0,arg1);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int getItemArrayCount(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int o = obj.getItemArrayCount();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int getItemArray(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int o = obj.getItemArray(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int setItemArray(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			obj.setItemArray(arg0,arg1);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetItemNum(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int o = obj.GetItemNum(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int getEquCanDzCount(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int o = obj.getEquCanDzCount();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int setEquCanDz(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 2);
+			obj.setEquCanDz(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int getEquCanDz(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			long o = obj.getEquCanDz(arg0);
+			LuaInterface.LuaDLL.tolua_pushint64(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int setGameSkill(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			bool arg1 = LuaInterface.LuaDLL.luaL_checkboolean(L, 3);
+			obj.setGameSkill(arg0,arg1);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int getGameSkill(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			bool o = obj.getGameSkill(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int setFuShiQian(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.setFuShiQian(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int getFuShiQian(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int o = obj.getFuShiQian();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int changeFuShiQian(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.changeFuShiQian(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int getEquCanDzArray(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			long[] o = obj.getEquCanDzArray();
+			LuaInterface.ToLua.Push(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int chongZhuEqu(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 2);
+			bool o = obj.chongZhuEqu(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int AddEqu(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 2);
+			int[] arg1 = LuaInterface.ToLua.CheckNumberArray<int>(L, 3);
+			obj.AddEqu(arg0,arg1);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetEqu(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 2);
+			int[] o = obj.GetEqu(arg0);
+			LuaInterface.ToLua.Push(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetEquList(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			long[] o = obj.GetEquList();
+			LuaInterface.ToLua.Push(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetEquValue(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 2);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			int o = obj.GetEquValue(arg0,arg1);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetEquListCount(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int o = obj.GetEquListCount();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int newEqu(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			long o = obj.newEqu(arg0);
+			LuaInterface.LuaDLL.tolua_pushint64(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int initEquGrid(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)LuaInterface.ToLua.CheckUnityObject(L, 2, typeof(UnityEngine.GameObject));
+			obj.initEquGrid(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int deleteEqu(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 2);
+			obj.deleteEqu(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetMapClock(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			bool[] o = obj.GetMapClock();
+			LuaInterface.ToLua.Push(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetMapClockById(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			bool o = obj.GetMapClockById(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int setMapClock(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.setMapClock(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int LoadGameData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.LoadGameData();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int SaveGameData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.SaveGameData();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int SaveMenPaiData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.SaveMenPaiData();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int SaveGameTaskData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.SaveGameTaskData();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int SaveFightClearData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.SaveFightClearData();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int SaveItemData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.SaveItemData();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int SaveMoneyData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.SaveMoneyData();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int getFightClearNum(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int o = obj.getFightClearNum(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int SetFightClearNum(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			obj.SetFightClearNum(arg0,arg1);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int getFightClearArray(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int[] o = obj.getFightClearArray();
+			LuaInterface.ToLua.Push(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int setGameTaskBL(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			obj.setGameTaskBL(arg0,arg1);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int getGameTaskBL(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int o = obj.getGameTaskBL(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int savePetData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.savePetData();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int loadPetData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.loadPetData();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int PetFangYang(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.PetFangYang(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetPetFYID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int o = obj.GetPetFYID();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int AddPetLevel(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			obj.AddPetLevel(arg0,arg1);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int InitGameTask(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.InitGameTask();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetIsChaoGuoTaskCount(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			bool o = obj.GetIsChaoGuoTaskCount(arg0,arg1);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int SaveZhuangbei(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.SaveZhuangbei();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int LoadZhuangbei(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.LoadZhuangbei();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int setGuaJi(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.setGuaJi(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int getGuaJi(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			bool o = obj.getGuaJi();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int getGuaJiShenyu(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int o = obj.getGuaJiShenyu();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetTask998(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int o = obj.GetTask998();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetTask997(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int o = obj.GetTask997();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int getGuShiSuiPian(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int o = obj.getGuShiSuiPian(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int setGuShiSuiPian(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			obj.setGuShiSuiPian(arg0,arg1);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int SetMapBackMusic(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 5);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			string arg1 = LuaInterface.ToLua.CheckString(L, 3);
+			bool arg2 = LuaInterface.LuaDLL.luaL_checkboolean(L, 4);
+			int arg3 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 5);
+			obj.SetMapBackMusic(arg0,arg1,arg2,arg3);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int PlayMusic(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			string arg1 = LuaInterface.ToLua.CheckString(L, 3);
+			obj.PlayMusic(arg0,arg1);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int PlayEffect(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			string arg1 = LuaInterface.ToLua.CheckString(L, 3);
+			obj.PlayEffect(arg0,arg1);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int StopEffect(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.StopEffect();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int OpenXinShou(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.OpenXinShou();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int OpenRMB(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.OpenRMB();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int OpenLibaoPanel(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.OpenLibaoPanel();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int OpenBindAccount(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.OpenBindAccount();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int setGameBuffAdd(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 4);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			int arg2 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 4);
+			obj.setGameBuffAdd(arg0,arg1,arg2);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int SaveGDByPrefs(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.SaveGDByPrefs();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int LoadGDByPrefs(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.LoadGDByPrefs();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int LoadGDByPrefsInt(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			int o = obj.LoadGDByPrefsInt(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int LoadIntGamedataByPrefs(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.LoadIntGamedataByPrefs();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int RemoveAllSaveData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.RemoveAllSaveData();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetServerTime(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			obj.GetServerTime();
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int GetGuangGaoTime(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			long o = obj.GetGuangGaoTime();
+			LuaInterface.LuaDLL.tolua_pushint64(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int LoadGameCunDang(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			obj.LoadGameCunDang(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int SaveGameCunDang(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			obj.SaveGameCunDang(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int ServerHaveGame(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			GameMgrSc obj = (GameMgrSc)LuaInterface.ToLua.CheckObject(L, 1, typeof(GameMgrSc));
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			obj.ServerHaveGame(arg0);
+			return 0;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int op_Equality(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			UnityEngine.Object arg0 = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 1);
+			UnityEngine.Object arg1 = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 2);
+			bool o = arg0 == arg1;
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch(System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
 }

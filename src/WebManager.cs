@@ -12,7 +12,7 @@ public class WebManager : MonoBehaviour
 
     private const float TIMEOUT = 5;
     public static WebManager Instance;
-    public static string WEB_URL = "http://game.example:8080/";
+    public static string WEB_URL = Environment.GetEnvironmentVariable("GAME_WEB_URL") ?? "http://game.example:8080/";
     private static string URL_SIGNUP = WEB_URL + "register";
     private static string URL_SIGNUPWX = WEB_URL + "Pal/user/signup_wx";
     private static string URL_LOGIN = WEB_URL + "Pal/user/login";
@@ -175,17 +175,11 @@ public class WebManager : MonoBehaviour
         else
         {
             //以下是代码获取
-            //步骤：getBytes->sprintf->LoadXml->SelectSingleNode(string)->SelectSingleNode(xml)
+            //步骤：LoadXml->SelectSingleNode(string)->SelectSingleNode(xml)
             //      ->ChildNodes->InnerText
             Debug.Log("正确" + www.text);
-            byte[] decbuffer = Encoding.UTF8.GetBytes(www.text.ToString());  
-            string str = string.Empty;  
-            foreach(byte element in decbuffer)  
-            {  
-                str += string.Format("%{0:X}", element);  
-            }  
             XmlDocument xml = new XmlDocument();
-            xml.LoadXml(str);
+            xml.LoadXml(www.text);
             XmlNode xml_s = xml.SelectSingleNode("string");
             XmlNode root = xml_s.SelectSingleNode("xml");
             XmlNodeList xmlList = root.ChildNodes;
