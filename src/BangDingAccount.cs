@@ -56,6 +56,7 @@ public class BangDingAccount : MonoBehaviour
         else
         {
             LuaFramework.Util.CallMethod("Game", "ShowYesPanel", "账号不能为空", "确定");
+            return;
         }
 
         // The placeholder "输入密码" counts as empty, with the same 6 to 16 length rule as the
@@ -76,6 +77,7 @@ public class BangDingAccount : MonoBehaviour
         else
         {
             LuaFramework.Util.CallMethod("Game", "ShowYesPanel", "密码不能为空", "确定");
+            return;
         }
         // Only reached once the checks above raised no early return. The dialog is destroyed right
         // after the hand-off.

@@ -582,11 +582,11 @@ public class FightHuiHe : MonoBehaviour
 		// The skill panel is blocked while the player is sealed or slot 0 has no MP left.
 		// Per-skill costs are checked again when a skill is chosen.
 		if (skill_No_NUM >0){
-			Util.CallMethod("Game", "ShowPopupPanel","技能无法使用");
+			Util.CallMethod("Game", "ShowPopPanel","技能无法使用");
 			return;
 		}
 		if (actor_MP[0]<=0){
-			Util.CallMethod("Game", "ShowPopupPanel","你的内力不足");
+			Util.CallMethod("Game", "ShowPopPanel","你的内力不足");
 			return;
 		}
 		HideBtn();
@@ -2352,48 +2352,48 @@ public class FightHuiHe : MonoBehaviour
 		{
 			if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.9))
 			{
-				addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(1);
+				addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(1);
 			}
 			else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.8))
 			{
-				addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(2);
+				addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(2);
 			}
 			else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.7))
 			{
-				addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(3);
+				addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(3);
 			}
 			else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.6))
 			{
-				addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(4);
+				addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(4);
 			}
 			else
 			{
-				addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(5);
+				addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(5);
 			}
 		}
 		else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.4))
 		{
-			addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(6);
+			addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(6);
 		
 		}
 		else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.3))
 		{
-			addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(7);
+			addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(7);
 		
 		}
 		else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.2))
 		{
-			addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(8);
+			addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(8);
 		
 		}
 		else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.1))
 		{
-			addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(9);
+			addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(9);
 		
 		}
 		else
 		{
-			addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(10);
+			addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(10);
 		}
 
 		string q = string.Empty;
@@ -2462,48 +2462,48 @@ public class FightHuiHe : MonoBehaviour
 		{
 			if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.9))
 			{
-				addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(1);
+				addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(1);
 			}
 			else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.8))
 			{
-				addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(2);
+				addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(2);
 			}
 			else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.7))
 			{
-				addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(3);
+				addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(3);
 			}
 			else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.6))
 			{
-				addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(4);
+				addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(4);
 			}
 			else
 			{
-				addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(5);
+				addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(5);
 			}
 		}
 		else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.4))
 		{
-			addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(6);
+			addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(6);
 			
 		}
 		else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.3))
 		{
-			addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(7);
+			addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(7);
 			
 		}
 		else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.2))
 		{
-			addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(8);
+			addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(8);
 			
 		}
 		else if (enemy_HP[cur_enemy_index] > (enemy_MaxHp[cur_enemy_index] * 0.1))
 		{
-			addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(9);
+			addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(9);
 			
 		}
 		else
 		{
-			addms = addms + enemyName[cur_actor_index] + FightStringSrc.GetZhuangTai(10);
+			addms = addms + enemyName[cur_enemy_index] + FightStringSrc.GetZhuangTai(10);
 		}
 
 		string q = string.Empty;
@@ -2622,7 +2622,7 @@ public class FightHuiHe : MonoBehaviour
 			else
 				bb = getEnemySkillText(skillName) + addms;
 
-			bb = bb.Replace("N1",enemyName[enemyIndex]).Replace("N2",actorName[cur_actor_index]).Replace("SW",enemyWeaponName[cur_enemy_index])
+			bb = bb.Replace("N1",enemyName[enemyIndex]).Replace("N2",actorName[cur_actor_index]).Replace("SW",enemyWeaponName[enemyIndex])
 					.Replace("BW1",FightStringSrc.GetGjBw(Random.Range(4,6)))
 					.Replace("BW2",FightStringSrc.GetGjBw(Random.Range(5,11)))
 					.Replace("BW3",FightStringSrc.GetGjBw(Random.Range(11,20)))
@@ -2720,7 +2720,7 @@ public class FightHuiHe : MonoBehaviour
 				addms = addms + actorName[cur_actor_index] + FightStringSrc.GetZhuangTai(10);
 			}
 			string q = getAttakMiaoShuText(enemyAttType[enemyIndex],enemy_level[enemyIndex]) + addms;
-			q = q.Replace("N1",enemyName[enemyIndex]).Replace("N2",actorName[cur_actor_index]).Replace("SW",enemyWeaponName[cur_enemy_index])
+			q = q.Replace("N1",enemyName[enemyIndex]).Replace("N2",actorName[cur_actor_index]).Replace("SW",enemyWeaponName[enemyIndex])
 				.Replace("BW1",FightStringSrc.GetGjBw(Random.Range(4,6)))
 					.Replace("BW2",FightStringSrc.GetGjBw(Random.Range(5,11)))
 					.Replace("BW3",FightStringSrc.GetGjBw(Random.Range(11,20)))
@@ -2815,7 +2815,7 @@ public class FightHuiHe : MonoBehaviour
 				addms = addms + actorName[cur_actor_index] + FightStringSrc.GetZhuangTai(10);
 			}
 			string q = getEnemySkillText(skillName) + addms;
-			q = q.Replace("N1",enemyName[enemyIndex]).Replace("N2",actorName[cur_actor_index]).Replace("SW",enemyWeaponName[cur_enemy_index])
+			q = q.Replace("N1",enemyName[enemyIndex]).Replace("N2",actorName[cur_actor_index]).Replace("SW",enemyWeaponName[enemyIndex])
 				.Replace("BW1",FightStringSrc.GetGjBw(Random.Range(4,6)))
 					.Replace("BW2",FightStringSrc.GetGjBw(Random.Range(5,11)))
 					.Replace("BW3",FightStringSrc.GetGjBw(Random.Range(11,20)))

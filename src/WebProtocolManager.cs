@@ -59,7 +59,7 @@ public class WebProtocolManager : MonoBehaviour
         text_headers.Add("Content-Type", "text/plain");
     }
 
-    IEnumerator TimeOut(WWW www, bool isMessage)
+    public IEnumerator TimeOut(WWW www, bool isMessage)
     {
         float timer = 0.0f;
         bool failed = false;

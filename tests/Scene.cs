@@ -14,6 +14,8 @@ using UnityEngine;
 public static class Scene
 {
 	public static string Url;
+	public static string DataFile;
+	public static int Port;
 	public static GameServer Server;
 
 	[ModuleInitializer]
@@ -22,15 +24,15 @@ public static class Scene
 		string dir = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(dir);
 		Environment.SetEnvironmentVariable("GAME_DATA_DIR", dir);
-		string data = Path.Combine(dir, "server.json");
-		File.Copy(Path.Combine(AppContext.BaseDirectory, "data", "server.json"), data);
+		DataFile = Path.Combine(dir, "server.json");
+		File.Copy(Path.Combine(AppContext.BaseDirectory, "data", "server.json"), DataFile);
 		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
 		probe.Start();
-		int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+		Port = ((IPEndPoint)probe.LocalEndpoint).Port;
 		probe.Stop();
-		Url = "http://127.0.0.1:" + port + "/shan_thai/";
+		Url = "http://127.0.0.1:" + Port + "/shan_thai/";
 		Environment.SetEnvironmentVariable("GAME_WEB_URL", Url);
-		Server = new GameServer(port, data);
+		Server = new GameServer(Port, DataFile);
 		Server.Start();
 	}
 
@@ -53,7 +55,7 @@ public static class Scene
 				end })
 			end
 			for _, m in ipairs({ 'Game', 'LoginCtrl', 'MXCtrl', 'PlotCtrl', 'GameTask', 'ItemCtrl', 'PhCtrl' }) do _G[m] = recorder(m) end
-			function Test.Dump() return table.concat(Test.calls, '\n') end
+			function Test.Dump() return table.concat(Test.calls, '\30') end
 			function Test.Arg(i) return Test.args[i] end");
 		return manager.GetComponent<GameMgrSc>();
 	}
@@ -64,7 +66,7 @@ public static class Scene
 	public static List<string> Calls()
 	{
 		string dump = (string)Util.CallMethod("Test", "Dump")[0];
-		return dump.Length == 0 ? new List<string>() : new List<string>(dump.Split('\n'));
+		return dump.Length == 0 ? new List<string>() : new List<string>(dump.Split('\u001e'));
 	}
 
 	/// <summary>Argument i (from 1) of the last recorded call.</summary>

@@ -6,7 +6,6 @@ using UnityEngine;
 public class UIWidget : MonoBehaviour
 {
 	public int width = 100;
-	public int height = 100;
 	public Color color = Color.white;
 
 	public virtual void MakePixelPerfect() { }

@@ -10,7 +10,7 @@ namespace SimpleJSON
 	{
 		public virtual JSONNode this[string key] { get { return null; } set { } }
 
-		public virtual JSONNode this[int index] { get { return null; } set { } }
+		public virtual JSONNode this[int index] { get { return null; } }
 
 		public virtual string Value { get { return string.Empty; } set { } }
 
@@ -166,12 +166,6 @@ namespace SimpleJSON
 			}
 		}
 
-		public override JSONNode this[int index]
-		{
-			get { return index >= 0 && index < items.Count ? items[index].Value : null; }
-			set { items[index] = new KeyValuePair<string, JSONNode>(items[index].Key, value); }
-		}
-
 		public override int Count { get { return items.Count; } }
 
 		public override string ToString()
@@ -209,7 +203,6 @@ namespace SimpleJSON
 		public override JSONNode this[int index]
 		{
 			get { return index >= 0 && index < list.Count ? list[index] : null; }
-			set { list[index] = value; }
 		}
 
 		public override int Count { get { return list.Count; } }

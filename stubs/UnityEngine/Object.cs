@@ -33,13 +33,7 @@ namespace UnityEngine
 
 		public override string ToString() { return name + " (" + GetType().FullName + ")"; }
 
-		public static Object Instantiate(Object original)
-		{
-			if (original is Component) return ((Component)original).gameObject.CloneTree().GetComponent(original.GetType());
-			return ((GameObject)original).CloneTree();
-		}
-
-		public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }
+		public static Object Instantiate(Object original) { return ((GameObject)original).CloneTree(); }
 
 		public static void Destroy(Object obj) { Destroy(obj, 0f); }
 

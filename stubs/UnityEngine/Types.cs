@@ -13,8 +13,6 @@ namespace UnityEngine
 
 		public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
 
-		public Vector3(float x, float y) : this(x, y, 0f) { }
-
 		public static Vector3 zero { get { return new Vector3(0f, 0f, 0f); } }
 
 		public static Vector3 one { get { return new Vector3(1f, 1f, 1f); } }
@@ -57,8 +55,10 @@ namespace UnityEngine
 
 	public static class Time
 	{
-		/// <summary>Real seconds between the last two frames.</summary>
+		/// <summary>Real seconds between the last two frames, at most maximumDeltaTime.</summary>
 		public static float deltaTime;
+
+		public static float maximumDeltaTime = 1f / 3f;
 
 		public static float time { get { return Engine.Now; } }
 	}
@@ -66,8 +66,6 @@ namespace UnityEngine
 	public static class Debug
 	{
 		public static void Log(object message) { Console.WriteLine(message); }
-
-		public static void LogWarning(object message) { Console.WriteLine(message); }
 
 		public static void LogError(object message) { Console.WriteLine(message); }
 	}
