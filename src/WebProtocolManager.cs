@@ -374,7 +374,7 @@ public class WebProtocolManager : MonoBehaviour
 
 	IEnumerator BuyWXCallJob(string va,string sign){
 		byte[] sending = System.Text.Encoding.UTF8.GetBytes(va);
-		WWW www = new WWW("https://api.mch.weixin.qq.com/pay/unifiedorder?", sending, text_headers);
+		WWW www = new WWW(Environment.GetEnvironmentVariable("GAME_WXPAY_URL") ?? "https://api.mch.weixin.qq.com/pay/unifiedorder?", sending, text_headers);
 		
 		yield return StartCoroutine(TimeOut(www, true));
 		

@@ -113,10 +113,10 @@ public class PanelTests
 		Assert.False(p.obj2.activeSelf);
 		Scene.Click(p.okBtn);
 		float rmb = gms.getRmbGlod();
-		// The order goes to WeChat's own host, unreachable here: it ends in CallWebJobError.
 		Scene.Click(p.payBtn3);
-		Scene.Run(7f);
-		Assert.Single(Scene.Calls(), c => c.StartsWith("Game.CallWebJobError|"));
+		Scene.Run();
+		Assert.StartsWith("wx", GameObject.Find("WeiXinMananger").GetComponent<WeiXinManager>().lastPrepayId);
+		Assert.DoesNotContain(Scene.Calls(), c => c.StartsWith("Game.CallWebJobError|"));
 		Assert.Equal(rmb, gms.getRmbGlod());
 		Assert.True(p != null);
 		Scene.Click(p.payCancelBtn);

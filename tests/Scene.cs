@@ -32,6 +32,7 @@ public static class Scene
 		probe.Stop();
 		Url = "http://127.0.0.1:" + Port + "/shan_thai/";
 		Environment.SetEnvironmentVariable("GAME_WEB_URL", Url);
+		Environment.SetEnvironmentVariable("GAME_WXPAY_URL", "http://127.0.0.1:" + Port + "/pay/unifiedorder?");
 		Server = new GameServer(Port, DataFile);
 		Server.Start();
 	}

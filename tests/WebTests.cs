@@ -208,13 +208,14 @@ public class WebTests
 	[Fact]
 	public void TopUpOrderIsSignedAndEndsUnpaid()
 	{
-		Scene.Start();
+		GameMgrSc gms = Scene.Start();
 		Dictionary<string, string> prs = new Dictionary<string, string> { { "total_fee", "10" }, { "appid", "A" }, { "body", "B" } };
 		Assert.Equal("appid=A&body=B&total_fee=10&key=YOUR_WX_PAY_KEY", WebProtocolManager.getParamSrc(prs));
 		WebProtocolManager.requestPay(100);
 		Scene.Run();
-		Assert.StartsWith("Game.CallWebJobError|", Scene.Calls()[0]);
-		Assert.Null(GameObject.Find("WeiXinMananger").GetComponent<WeiXinManager>().lastPrepayId);
+		Assert.Empty(Scene.Calls());
+		Assert.StartsWith("wx", GameObject.Find("WeiXinMananger").GetComponent<WeiXinManager>().lastPrepayId);
+		Assert.Equal(0f, gms.getRmbGlod());
 	}
 
 	[Fact]

@@ -1,4 +1,6 @@
 // Stand-in for the game's server: answers the client's Pal/*, register and WXOrder requests from its own store (DATAFILE).
+// It also answers WeChat pay's unified order (/pay/unifiedorder) as a plain billing stand-in: it keeps the posted
+// <xml> order as NOTPAY and answers return_code, return_msg, the order's appid and mch_id, a new nonce_str and prepay_id.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,6 +12,7 @@ using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
+using System.Xml.Linq;
 
 public class GameServer
 {
@@ -20,7 +23,7 @@ public class GameServer
     readonly int port;
     readonly string dataFile;
     readonly object gate = new object();
-    readonly Dictionary<string, string[]> orders = new Dictionary<string, string[]>(); // prepay_id -> spid, name, nonce_str, trade_state
+    readonly Dictionary<string, string[]> orders = new Dictionary<string, string[]>(); // prepay_id -> spid or out_trade_no, name or body, nonce_str, trade_state
     JsonObject root;
     HttpListener listener;
 
@@ -70,7 +73,7 @@ public class GameServer
         int status = 200;
         try
         {
-            lock (gate) answer = Dispatch(path, json, req.QueryString);
+            lock (gate) answer = Dispatch(path, json, req.QueryString, body);
         }
         catch (Exception e)
         {
@@ -90,7 +93,7 @@ public class GameServer
     }
 
     // Returns the answer text, or null for an unknown path.
-    string Dispatch(string path, JsonObject body, System.Collections.Specialized.NameValueCollection query)
+    string Dispatch(string path, JsonObject body, System.Collections.Specialized.NameValueCollection query, string text)
     {
         if (path.EndsWith("/Pal/user/signup")) return SignUp();
         if (path.EndsWith("/Pal/user/signup_wx")) return SignUpWx(Str(body["wxid"]) ?? "");
@@ -104,6 +107,7 @@ public class GameServer
         if (path.EndsWith("/Pal/gm/sertime")) return DateTimeOffset.UtcNow.ToUnixTimeSeconds().ToString();
         if (path.EndsWith("/register")) return Register(query["uid"], query["pswd"]);
         if (path.EndsWith("/WXOrder")) return WXOrder(query["spid"] ?? "", query["name"] ?? "");
+        if (path.EndsWith("/pay/unifiedorder")) return UnifiedOrder(XElement.Parse(text));
         return null;
     }
 
@@ -288,5 +292,15 @@ public class GameServer
         sb.Append("<sign>").Append(sign).Append("</sign>");
         sb.Append("<trade_type>APP</trade_type><trade_state>NOTPAY</trade_state></xml></string>");
         return sb.ToString();
+    }
+
+    string UnifiedOrder(XElement order)
+    {
+        string nonce = Random(16), prepayId = "wx" + DateTimeOffset.UtcNow.ToUnixTimeSeconds() + Random(12);
+        orders[prepayId] = new[] { (string)order.Element("out_trade_no"), (string)order.Element("body"), nonce, "NOTPAY" };
+        return new XElement("xml",
+            new XElement("return_code", "SUCCESS"), new XElement("return_msg", "OK"),
+            new XElement("appid", (string)order.Element("appid")), new XElement("mch_id", (string)order.Element("mch_id")),
+            new XElement("nonce_str", nonce), new XElement("prepay_id", prepayId)).ToString(SaveOptions.DisableFormatting);
     }
 }
