@@ -270,21 +270,21 @@ public class GameServer
     string WXOrder(string spid, string name)
     {
         var wx = root["wx"] as JsonObject;
+        string nonce = Random(16);
         var fields = new SortedDictionary<string, string>(StringComparer.Ordinal)
         {
             ["return_code"] = "SUCCESS",
             ["return_msg"] = "OK",
             ["appid"] = Str(wx?["appid"]) ?? "",
             ["mch_id"] = Str(wx?["mch_id"]) ?? "",
-            ["nonce_str"] = Random(16),
-            ["prepay_id"] = "wx" + DateTimeOffset.UtcNow.ToUnixTimeSeconds() + Random(12),
+            ["nonce_str"] = nonce,
+            ["prepay_id"] = KeepOrder(spid, name, nonce),
             ["trade_type"] = "APP",
             ["trade_state"] = "NOTPAY",
         };
         string src = string.Join("&", fields.Where(kv => kv.Value != "").Select(kv => kv.Key + "=" + kv.Value))
                      + "&key=" + (Str(wx?["key"]) ?? "");
         string sign = Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(src)));
-        orders[fields["prepay_id"]] = new[] { spid, name, fields["nonce_str"], "NOTPAY" };
 
         var sb = new StringBuilder("<string><xml>");
         foreach (string k in new[] { "return_code", "return_msg", "appid", "mch_id", "nonce_str", "prepay_id" })
@@ -296,11 +296,18 @@ public class GameServer
 
     string UnifiedOrder(XElement order)
     {
-        string nonce = Random(16), prepayId = "wx" + DateTimeOffset.UtcNow.ToUnixTimeSeconds() + Random(12);
-        orders[prepayId] = new[] { (string)order.Element("out_trade_no"), (string)order.Element("body"), nonce, "NOTPAY" };
+        string nonce = Random(16), prepayId = KeepOrder((string)order.Element("out_trade_no"), (string)order.Element("body"), nonce);
         return new XElement("xml",
             new XElement("return_code", "SUCCESS"), new XElement("return_msg", "OK"),
             new XElement("appid", (string)order.Element("appid")), new XElement("mch_id", (string)order.Element("mch_id")),
             new XElement("nonce_str", nonce), new XElement("prepay_id", prepayId)).ToString(SaveOptions.DisableFormatting);
+    }
+
+    // Keeps a new NOTPAY order and returns its prepay_id.
+    string KeepOrder(string id, string name, string nonce)
+    {
+        string prepayId = "wx" + DateTimeOffset.UtcNow.ToUnixTimeSeconds() + Random(12);
+        orders[prepayId] = new[] { id, name, nonce, "NOTPAY" };
+        return prepayId;
     }
 }
