@@ -1099,10 +1099,10 @@ public class FightHuiHe : MonoBehaviour
 	{
 		string ms="回春术：吐故纳新，可回复一定量生命";
 		if (actor_level[actorIndex] <21){
-			ms = ms + "\n回复最大生命值的20%的生命，消耗150内力";
+			ms = ms + "\n回复最大生命值的30%的生命，消耗150内力";
 		}
 		else if (actor_level[actorIndex] <41){
-			ms = ms + "\n回复最大生命值的30%的生命，消耗180内力";
+			ms = ms + "\n回复最大生命值的40%的生命，消耗180内力";
 		}
 		else if (actor_level[actorIndex] <61){
 			ms = ms + "\n回复最大生命值的50%的生命，消耗220内力";
@@ -1150,15 +1150,15 @@ public class FightHuiHe : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Returns true to abort the skill. Both the weapon check (attack type 0 means unarmed) and the
-	/// MP check read slot 0, while the cost is deducted from actorIndex.
+	/// Returns true to abort the skill. The weapon check (attack type 0 means unarmed) reads slot
+	/// 0; the MP check reads actorIndex, from which the cost is deducted.
 	/// </summary>
 	private bool pdMpV(int v){
 		if (actorAttType[0] ==0){
 			Util.CallMethod("Game", "ShowPopPanel","你未装备武器无法使用这招");
 			return true;
 		}
-		if (actor_MP[0] < v){
+		if (actor_MP[actorIndex] < v){
 			Util.CallMethod("Game", "ShowPopPanel","你的内力不足");
 			return true;
 		}
@@ -1169,7 +1169,7 @@ public class FightHuiHe : MonoBehaviour
 	/// Like pdMpV but without the weapon requirement; used by the healing skill.
 	/// </summary>
 	private bool pdMpOnly(int v){
-		if (actor_MP[0] < v){
+		if (actor_MP[actorIndex] < v){
 			Util.CallMethod("Game", "ShowPopPanel","你的内力不足");
 			return true;
 		}
@@ -1783,7 +1783,7 @@ public class FightHuiHe : MonoBehaviour
 			}
 			else if (actor_level[actorIndex] <91){
 				if (pdMpV(320)){return;}
-				e_skill_Def_DeBuff = 0.6f;
+				e_skill_Def_DeBuff = 0.7f;
 				actor_MP[actorIndex] -= 320;
 			}
 			else{
@@ -1791,9 +1791,9 @@ public class FightHuiHe : MonoBehaviour
 				e_skill_Def_DeBuff = 0.8f;
 				actor_MP[actorIndex] -= 350;
 			}
-			// Only the duration is set on the defence-buff counter; the debuff value itself is
-			// held in e_skill_Def_DeBuff.
-			e_skill_DefBuff_NUM = 3;
+			// The debuff lasts three rounds on its own counter; the value is held in
+			// e_skill_Def_DeBuff.
+			e_skill_Def_DeBuff_NUM = 3;
 			addms = "\n" + FightStringSrc.GetSkillMiaoShu(menpai,5);
 		}
 		else if (menpai == 2){	
@@ -1986,7 +1986,7 @@ public class FightHuiHe : MonoBehaviour
 			actor_MP[actorIndex] -= 350;
 		}
 		string an = "\n" + FightStringSrc.GetSkillMiaoShu(menpai,6);
-		an = an.Replace("N1",actorName[0]);
+		an = an.Replace("N1",actorName[actorIndex]);
 		fightTxt.text = fightTxt.text + an;
 		SkillPanel.SetActive(false);
 		Invoke("Fight1extra0",0.5f);
@@ -3369,7 +3369,7 @@ public class FightHuiHe : MonoBehaviour
 		actor_Dodge = new int[actorCount];
 		NoAction_NUM = new int[actorCount];
 
-		actor_level[0] = 10;
+		actor_level[0] = gmg.GetGame_level();
 		actor_Att[0] = int.Parse(Util.CallMethod("Game", "GetActorFightData1",1)[0].ToString());
 		actor_Def[0] = int.Parse(Util.CallMethod("Game", "GetActorFightData1",5)[0].ToString());
 		actor_Ski[0] = 0;
@@ -3456,10 +3456,8 @@ public class FightHuiHe : MonoBehaviour
 			lab_actor_hpTxture[1].color = new Color(0/255f,255/255f,30/255f,255/255f);
 			lab_actor_mpTxture[1].fillAmount = (float)(actor_MP[1] / actor_MaxMp[1]);
 			
-			// The attack type and weapon value here are read from friend_id1 even when the filled
-			// slot is friend_id2.
-			actorAttType[1]= (byte)NPCData.getInt(gmg.friend_id1,2);
-			int bisha11=(int)NPCData.getInt(gmg.friend_id1,3);
+			actorAttType[1]= (byte)NPCData.getInt(friend_ide,2);
+			int bisha11=(int)NPCData.getInt(friend_ide,3);
 			if (actorAttType[1]>0 && bisha11 >300)
 				actorWeaponName[1] = Util.CallMethod("Game", "GetActorEquName",1)[0].ToString();
 			else

@@ -17,9 +17,8 @@ public class GameDaoJiShi : MonoBehaviour {
 	public UITexture texture;
 	// Use this for initialization
 	void Start () {
-		// Per-frame fill step; e.g. run_count 2 gives 1/105, so the fill depends on frame count,
-		// not elapsed time.
-		faAdd = 1.0f/((1+run_count)*35);
+		// Fill per second over the whole countdown; e.g. delay 1, duration 1 and run_count 2 give 1/3.
+		faAdd = 1.0f/(time_delay + time_duration*run_count);
 		lab.text = (int)(time_delay + time_duration*run_count) + "秒";
 		Invoke("DaoJiShi", time_delay);
 	}
@@ -27,7 +26,7 @@ public class GameDaoJiShi : MonoBehaviour {
 		if(run_count != 0){
 			run_count--;
 			Invoke("DaoJiShi", time_duration);
-			lab.text = (int)(time_delay + time_duration*run_count) + "秒";
+			lab.text = (int)(time_duration*(run_count+1)) + "秒";
 		}else{
 			// Reached only after run_count hits zero, so the Lua callback fires once per timer.
 			Util.CallMethod("GameTask", "DaoJiShi", daojishi_id);
@@ -36,6 +35,6 @@ public class GameDaoJiShi : MonoBehaviour {
 	}
 	// Update is called once per frame
 	void Update () {
-		texture.fillAmount += faAdd;
+		texture.fillAmount += faAdd*Time.deltaTime;
 	}
 }

@@ -141,7 +141,7 @@ public class GameMgrSc : MonoBehaviour
 	const int SKILL_COUNT = 100;
 	const int GUSHI_COUNT = 100;
 
-	// JsonManager keys of the saved groups; none is a substring of another (JsonManager.HasKey).
+	// JsonManager keys of the saved groups.
 	static readonly string[] GROUPS = { "gd_money", "gd_menpai", "gd_task", "gd_fight", "gd_item", "gd_equ", "gd_pet" };
 
 	float rmb_glod;

@@ -87,7 +87,7 @@ public class JsonManager
     /// <param name="key"></param>数据的Key
     public static bool HasKey(string key)
     {
-        if (json.Contains(key))
+        if (json.Contains(key) && _Data["data"].ContainsKey(key))
         {
             if (!GetString(key).Equals(string.Empty))
                 return true;
@@ -110,7 +110,8 @@ public class JsonManager
     /// </summary>
     public static void DeleteAll()
     {
-        json = string.Empty;
+        json = "{\"data\":{}}";
+        _Data = JsonMapper.ToObject(json);
         if (File.Exists(path))
             File.Delete(path);
         Debug.Log("删除完毕");

@@ -68,12 +68,10 @@ public class SoundPlayManager : MonoBehaviour
         if (_maudio != null)
         {
             _maudio.Stop();
-            _maudio = null;
         }
         if (currentAudio1 != null)
         {
             currentAudio1.Stop();
-            currentAudio1 = null;
         }
     }
 

@@ -12,7 +12,7 @@ public class WebManager : MonoBehaviour
 
     private const float TIMEOUT = 5;
     public static WebManager Instance;
-    public static string WEB_URL = Environment.GetEnvironmentVariable("GAME_WEB_URL") ?? "http://game.example:8080/";
+    public static string WEB_URL = Environment.GetEnvironmentVariable("GAME_WEB_URL") ?? "https://game.example:8080/";
     private static string URL_SIGNUP = WEB_URL + "register";
     private static string URL_SIGNUPWX = WEB_URL + "Pal/user/signup_wx";
     private static string URL_LOGIN = WEB_URL + "Pal/user/login";

@@ -11,7 +11,7 @@ using SimpleJSON;
 public class WebProtocolManager : MonoBehaviour
 {
 	public static WebProtocolManager Instance;
-    public static String WEB_URL = Environment.GetEnvironmentVariable("GAME_WEB_URL") ?? "http://203.0.113.10:18080/shan_thai/";
+    public static String WEB_URL = Environment.GetEnvironmentVariable("GAME_WEB_URL") ?? "https://203.0.113.10:18080/shan_thai/";
     private static String URL_SIGNUP = WEB_URL + "Pal/user/signup";
     private static String URL_SIGNUPWX = WEB_URL + "Pal/user/signup_wx";
     private static String URL_LOGIN = WEB_URL + "Pal/user/login";
@@ -348,7 +348,7 @@ public class WebProtocolManager : MonoBehaviour
 
 		if (!www.isDone || www.error != null)
 		{
-			Util.CallMethod("Game","CallWebJobError",www.error.ToString() );
+			Util.CallMethod("Game","CallWebJobError",www.error );
 			www.Dispose();
 		}
 		else

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 using Object = UnityEngine.Object;
@@ -37,6 +38,17 @@ public class FightTests
 	}
 
 	static string Label(Component parent, string path) { return parent.transform.FindChild(path).GetComponent<UILabel>().text; }
+
+	static object Field(FightHuiHe fight, string name) { return typeof(FightHuiHe).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fight); }
+
+	/// <summary>A fight of the first school, armed, at level 60.</summary>
+	static FightHuiHe OpenArmed(GameMgrSc gms, int npc)
+	{
+		Level(gms, 60);
+		gms.game_menpai = 1;
+		PlayerPrefs.SetInt("g_wuqi", 1);
+		return Open(gms, npc);
+	}
 
 	[Fact]
 	public void OneOnOneFightWonByAttackingGivesRewardsAndClosesToTheMap()
@@ -182,5 +194,35 @@ public class FightTests
 		Assert.Contains("Game.ShowPopPanel|你的内力不足", Scene.Calls());
 		Assert.False(fight.SkillPanel.activeSelf);
 		Assert.True(fight.btn_Atk.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void DefenceBreakUsesThePlayersLevelAndLastsIntoTheNextRound()
+	{
+		GameMgrSc gms = Scene.Start();
+		FightHuiHe fight = OpenArmed(gms, 11);
+		Until(() => fight.btn_Skill.gameObject.activeSelf);
+		Scene.Click(fight.btn_Skill);
+		Scene.Click(fight.skillSMBtn[4]);
+		Assert.Contains("Game.ShowYesPanel|破气式：使对方真气紊乱，防御降低，持续三回合\n减少对方防御0.4倍,消耗220内力|确定", Scene.Calls());
+		Scene.Click(fight.skillBtn[4]);
+		Until(() => fight.fightTxt.text.Contains("第2回合") && fight.btn_Skill.gameObject.activeSelf);
+		Assert.Equal(0.4f, Field(fight, "e_skill_Def_DeBuff"));
+	}
+
+	[Fact]
+	public void ACompanionsSkillIsRefusedOnItsOwnMp()
+	{
+		GameMgrSc gms = Scene.Start();
+		gms.friend_id1 = 4;
+		FightHuiHe fight = OpenArmed(gms, 48);
+		Func<bool> companion = () => fight.btn_Skill.gameObject.activeSelf && fight.actorIndex == 1;
+		Until(companion, () => { if (fight.btn_Atk.gameObject.activeSelf && !companion()) Scene.Click(fight.btn_Atk); });
+		float[] mp = (float[])Field(fight, "actor_MP");
+		mp[1] = 10;
+		Scene.Click(fight.btn_Skill);
+		Scene.Click(fight.skillBtn[0]);
+		Assert.Contains("Game.ShowPopPanel|你的内力不足", Scene.Calls());
+		Assert.Equal(10f, mp[1]);
 	}
 }

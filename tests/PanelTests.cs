@@ -131,10 +131,13 @@ public class PanelTests
 		gms.ToDaoJiShiPanel(7, 1);
 		GameDaoJiShi p = Find<GameDaoJiShi>(gms.gobj.transform);
 		Assert.Equal(1, p.run_count);
+		p.time_delay = 2f;
 		Engine.Frames(3);
-		Assert.Equal("2秒", p.lab.text);
+		Assert.Equal("3秒", p.lab.text);
 		Assert.True(p.texture.fillAmount > 0f);
 		Assert.Equal(0, Count("GameTask.DaoJiShi|7"));
+		while (p.run_count > 0) Engine.Frames(1);
+		Assert.Equal("1秒", p.lab.text);
 		Scene.Run();
 		Assert.Equal(1, Count("GameTask.DaoJiShi|7"));
 		Assert.True(p == null);

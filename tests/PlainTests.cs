@@ -49,6 +49,7 @@ public class PlainTests
 		Assert.Equal(12, JsonManager.GetInt("level"));
 		Assert.Equal(1.5f, JsonManager.GetFloat("speed"));
 		Assert.Equal(7, JsonManager.GetInt("gold", 7));
+		Assert.Equal(5, JsonManager.GetInt("lev", 5));
 		Assert.True(JsonManager.HasKey("level"));
 		JsonManager.DeleteKey("speed");
 		Assert.False(JsonManager.HasKey("speed"));
@@ -60,6 +61,9 @@ public class PlainTests
 		Assert.Equal("林凡", JsonManager.GetString("name", "x"));
 		JsonManager.DeleteAll();
 		Assert.False(JsonManager.HasKey("name"));
+		JsonManager.SetInt("level", 14);
+		Assert.Equal(14, JsonManager.GetInt("level"));
+		JsonManager.DeleteAll();
 		Assert.False(JsonManager.JsonReader());
 		Assert.Equal("x", JsonManager.GetString("name", "x"));
 	}

@@ -48,5 +48,9 @@ public class SoundTests
 		spm.StopEffect();
 		Assert.Equal(0.8f, music.volume);
 		Assert.True(music.isPlaying);
+		spm.StopSound();
+		Assert.False(music.isPlaying);
+		spm.PlaySoundByB_Qz("music", "bgm", true, 0.8f);
+		Assert.True(music.isPlaying);
 	}
 }

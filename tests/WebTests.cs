@@ -159,6 +159,7 @@ public class WebTests
 				HttpListenerContext c;
 				try { c = own.GetContext(); } catch (Exception) { return; }
 				string path = c.Request.Url.AbsolutePath;
+				if (path == "/slow") continue;
 				body = new StreamReader(c.Request.InputStream).ReadToEnd();
 				string answer = path == "/json" ? "{\"n0\":\"a\",\"n1\":\"b\"}" : "zdy:42";
 				c.Response.StatusCode = path == "/fail" ? 500 : 200;
@@ -180,6 +181,9 @@ public class WebTests
 			Web.LuaCallWeb(new[] { url + "fail" });
 			Scene.Run();
 			Assert.StartsWith("Game.CallWebJobError|500", Scene.Calls()[2]);
+			Web.LuaCallWeb(new[] { url + "slow" });
+			Scene.Run();
+			Assert.Equal("Game.CallWebJobError|nil", Scene.Calls()[5]);
 		}
 		finally
 		{
