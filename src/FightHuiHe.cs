@@ -2109,7 +2109,7 @@ public class FightHuiHe : MonoBehaviour
 			actor_MP[actorIndex] -= 400;
 		}
 		string an = "\n" + FightStringSrc.GetSkillMiaoShu(menpai,7);
-		an = an.Replace("N1",actorName[0]);
+		an = an.Replace("N1",actorName[actorIndex]);
 		fightTxt.text = fightTxt.text + an;
 		SkillPanel.SetActive(false);
 		Invoke("Fight1extra0",0.5f);

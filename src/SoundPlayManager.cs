@@ -108,7 +108,8 @@ public class SoundPlayManager : MonoBehaviour
     public void PlayEffectByB (string bundleName, string sound)
     {
         playOnceSound = Util.LoadAudio(bundleName, sound);
-        temp_musicValue = _maudio.volume;
+        if (_maudio.volume > 0)
+            temp_musicValue = _maudio.volume;
         _maudio.volume = 0;
         currentAudio1.PlayOneShot(playOnceSound);
     }
