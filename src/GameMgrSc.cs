@@ -583,7 +583,7 @@ public class GameMgrSc : MonoBehaviour
 	public void GetServerTime() { StartCoroutine(ServerTimeJob()); }
 
 	IEnumerator ServerTimeJob() {
-		WWW www = new WWW(WebProtocolManager.URL_SERVICE_TIMAE);
+		WWW www = new WWW(WebProtocolManager.URL_SERVICE_TIME);
 		yield return StartCoroutine(WebProtocolManager.Instance.TimeOut(www, true));
 		if (!www.isDone || www.error != null) {
 			Debug.Log("server time: " + www.error);

@@ -24,7 +24,7 @@ public class GetLiBao : MonoBehaviour {
 			Util.CallMethod("Game", "ShowYesPanel", "请输入礼包码", "确定");
 		}else{
 			// The trimmed code is sent, and the dialog closes without waiting for a result.
-			Util.gETlIBAO(labIn.text.Trim());
+			Util.GetLiBao(labIn.text.Trim());
 			Destroy(gameObject);
 		}
 	}

@@ -20,7 +20,7 @@ public class WebProtocolManager : MonoBehaviour
 	public static String URL_PLAYER_MP = WEB_URL + "Pal/gm/mingpian";
     public static String URL_PLAYER_PAIHANG = WEB_URL + "Pal/gm/phlist"; 
 	private static String URL_DEBUGGM = WEB_URL + "Pal/gm/debuginfo";	
-	public static String URL_SERVICE_TIMAE = WEB_URL + "Pal/gm/sertime";
+	public static String URL_SERVICE_TIME = WEB_URL + "Pal/gm/sertime";
 	private static String URL_LIBAO = WEB_URL + "Pal/lb/lbinfo";
 	
     private static String URL_DEPOSIT = WEB_URL + "Game/event/in_call_money";
@@ -334,15 +334,15 @@ public class WebProtocolManager : MonoBehaviour
 		StartCoroutine(LuaCallWebJob(arrS));
 	}
 
-	IEnumerator LuaCallWebJob(string[] obj1)
+	IEnumerator LuaCallWebJob(string[] arrS)
 	{
 		JSONNode node = new JSONClass();
-		for (int i = 1; i < obj1.Length; i++)
+		for (int i = 1; i < arrS.Length; i++)
 		{
-			node["key" + i] = (obj1[i]);
+			node["key" + i] = arrS[i];
 		}
 		byte[] sending = System.Text.Encoding.UTF8.GetBytes(node.ToString().Replace("\"0\"","0"));
-		WWW www = new WWW(obj1[0], sending, text_headers);
+		WWW www = new WWW(arrS[0], sending, text_headers);
 
 		yield return StartCoroutine(TimeOut(www, true));
 
@@ -368,8 +368,8 @@ public class WebProtocolManager : MonoBehaviour
 	}
 	#region pay
 
-	public void BuyWXCall(string na,string s){
-		StartCoroutine (BuyWXCallJob(na,s));
+	public void BuyWXCall(string va,string sign){
+		StartCoroutine (BuyWXCallJob(va,sign));
 	}
 
 	IEnumerator BuyWXCallJob(string va,string sign){
@@ -410,7 +410,7 @@ public class WebProtocolManager : MonoBehaviour
 		prs.Add("body","打赏示例工作室");
 		prs.Add("mch_id","YOUR_WX_MCH_ID");
 		prs.Add("nonce_str",UnityEngine.Random.Range(10000,12345)+string.Empty+UnityEngine.Random.Range(50000,54321)+string.Empty);
-		prs.Add("notify_url",WebProtocolManager.URL_SERVICE_TIMAE);
+		prs.Add("notify_url",WebProtocolManager.URL_SERVICE_TIME);
 		System.TimeSpan ts = System.DateTime.Now - System.TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
 		long dingdan = (long)ts.TotalSeconds;
 		prs.Add("out_trade_no","telnelin_buy"+dingdan);
@@ -420,8 +420,7 @@ public class WebProtocolManager : MonoBehaviour
 		string sign = getParamSrc (prs);
 		prs.Add("sign",Util.md5( sign));
 		Debug.Log( "sign1=="+prs["sign"]);
-		string s = string.Empty;
-		s= "<xml><appid>"+prs["appid"]+"</appid><attach>"+prs["attach"]+"</attach><body>"+prs["body"]+"</body><mch_id>"+prs["mch_id"]+"</mch_id><nonce_str>"+prs["nonce_str"]+"</nonce_str><notify_url>"+prs["notify_url"]+"</notify_url><out_trade_no>"+prs["out_trade_no"]+"</out_trade_no><spbill_create_ip>"+prs["spbill_create_ip"]+"</spbill_create_ip><total_fee>"+prs["total_fee"]+"</total_fee><trade_type>"+prs["trade_type"]+"</trade_type><sign>"+prs["sign"]+"</sign></xml>";
+		string s = "<xml><appid>"+prs["appid"]+"</appid><attach>"+prs["attach"]+"</attach><body>"+prs["body"]+"</body><mch_id>"+prs["mch_id"]+"</mch_id><nonce_str>"+prs["nonce_str"]+"</nonce_str><notify_url>"+prs["notify_url"]+"</notify_url><out_trade_no>"+prs["out_trade_no"]+"</out_trade_no><spbill_create_ip>"+prs["spbill_create_ip"]+"</spbill_create_ip><total_fee>"+prs["total_fee"]+"</total_fee><trade_type>"+prs["trade_type"]+"</trade_type><sign>"+prs["sign"]+"</sign></xml>";
 
 		WebProtocolManager.Instance.BuyWXCall (s, prs["sign"]); 
 	}
@@ -472,28 +471,28 @@ public class WebProtocolManager : MonoBehaviour
 				Util.CallMethod("Game","ShowYesPanel","未找到用户信息","确定");
 			}else{
 				JSONNode jnode = JSONNode.Parse (www.text);
-				long idx = long.Parse((string)jnode["idx"]);
-				string userid =  (string)jnode["userid"];
-				string pycode =  (string)jnode["pycode"];
-				int sex = int.Parse((string)jnode["sex"]);
-				int menpai = int.Parse((string)jnode["menpai"]);
-				int level = int.Parse((string)jnode["level"]);
-				string name =  (string)jnode["name"];
-				int plot = int.Parse((string)jnode["plot"]);
-				string qian =  (string)jnode["qian"];
-				string flag =  (string)jnode["flag"];
-				string chenwei =  (string)jnode["chenwei"];
-				int headid = int.Parse((string)jnode["headid"]);
+				long idx = long.Parse(jnode["idx"]);
+				string userid =  jnode["userid"];
+				string pycode =  jnode["pycode"];
+				int sex = int.Parse(jnode["sex"]);
+				int menpai = int.Parse(jnode["menpai"]);
+				int level = int.Parse(jnode["level"]);
+				string name =  jnode["name"];
+				int plot = int.Parse(jnode["plot"]);
+				string qian =  jnode["qian"];
+				string flag =  jnode["flag"];
+				string chenwei =  jnode["chenwei"];
+				int headid = int.Parse(jnode["headid"]);
 				Util.CallMethod("Game","ShowMingPian",idx,userid,pycode,sex,menpai,level,name,plot,qian,flag,chenwei,headid );
 			}
 		}
 	}
-	public void PaiHang(int uid){
-		StartCoroutine (PaiHangJob(uid));
+	public void PaiHang(int index){
+		StartCoroutine (PaiHangJob(index));
 	}
-	IEnumerator PaiHangJob(int uid){
+	IEnumerator PaiHangJob(int index){
 		JSONNode node = new JSONClass();
-		node["index"].AsInt = uid;
+		node["index"].AsInt = index;
 		byte[] sending = System.Text.Encoding.UTF8.GetBytes(node.ToString().Replace("\"0\"","0"));
 		WWW www = new WWW(URL_PLAYER_PAIHANG, sending, text_headers);
 		
@@ -507,24 +506,24 @@ public class WebProtocolManager : MonoBehaviour
 		else
 		{
 			DxsNetProList.list_paihangbang=new List<DxsNetPro>();
-			JSONNode jignore;
+			JSONNode jitem;
 			JSONArray jarray = JSONNode.Parse(www.text).AsArray;
 			for (var i = 0; i < jarray.Count; i++)
 			{
-				jignore = jarray[i];
+				jitem = jarray[i];
 				DxsNetPro dnp = new DxsNetPro();
-				dnp.sdata1=jignore["idx"].Value;
-				dnp.data1=jignore["sex"].AsInt;
-				dnp.data2=jignore["menpai"].AsInt;
-				dnp.data3=jignore["level"].AsInt;
-				dnp.data4=jignore["plot"].AsInt;
-				dnp.data5=jignore["headid"].AsInt;
-				dnp.sdata2=jignore["userid"].Value;
-				dnp.sdata3=jignore["pycode"].Value;
-				dnp.sdata4=jignore["name"].Value;
-				dnp.sdata5=jignore["qian"].Value;
-				dnp.sdata6=jignore["flag"].Value;
-				dnp.sdata7=jignore["chenwei"].Value;
+				dnp.sdata1=jitem["idx"].Value;
+				dnp.data1=jitem["sex"].AsInt;
+				dnp.data2=jitem["menpai"].AsInt;
+				dnp.data3=jitem["level"].AsInt;
+				dnp.data4=jitem["plot"].AsInt;
+				dnp.data5=jitem["headid"].AsInt;
+				dnp.sdata2=jitem["userid"].Value;
+				dnp.sdata3=jitem["pycode"].Value;
+				dnp.sdata4=jitem["name"].Value;
+				dnp.sdata5=jitem["qian"].Value;
+				dnp.sdata6=jitem["flag"].Value;
+				dnp.sdata7=jitem["chenwei"].Value;
 				DxsNetProList.list_paihangbang.Add(dnp);
 			}
 			Util.CallMethod("PhCtrl","PHData");

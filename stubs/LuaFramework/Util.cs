@@ -1,5 +1,5 @@
 // Stand-in for LuaFramework's Util: CallMethod into the running Lua state, md5, and blank
-// placeholders for the art it loads. SaveYouKe_MartialServic, gETlIBAO and getParam are the
+// placeholders for the art it loads. SaveYouKe_MartialServic, GetLiBao and getParam are the
 // game's own members of this class and do their real work.
 using System;
 using System.Security.Cryptography;
@@ -45,7 +45,7 @@ namespace LuaFramework
 		}
 
 		/// <summary>Sends a gift code with the kept account.</summary>
-		public static void gETlIBAO(string code)
+		public static void GetLiBao(string code)
 		{
 			WebProtocolManager.Instance.LiBaoGet(PlayerPrefs.GetString("haveData"), code);
 		}
