@@ -200,8 +200,7 @@ public class SoundPlayManager : MonoBehaviour
             return;
         }
 
-        AudioSource audio = null;
-        audio = CreateAudioSource(bundleName, name);
+        AudioSource audio = CreateAudioSource(bundleName, name);
 
         //分配音源
         if (currentAudio1 != null)

@@ -170,7 +170,6 @@ public class WebManager : MonoBehaviour
             Util.CallMethod("Game", "HideLoadingPanel");
             www.Dispose();
             Debug.Log("错误" + www.error);
-            www.Dispose();
         }
         else
         {
