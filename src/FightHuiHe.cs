@@ -338,12 +338,12 @@ public class FightHuiHe : MonoBehaviour
 				skillBtn[4].transform.parent.gameObject.SetActive(true);
 			}
 		}
-		if (gmg.getGameSkill(1) == true){
+		if (gmg.getGameSkill(1)){
 			labNoSkill.gameObject.SetActive(false);
 			skillBtn[5].transform.parent.gameObject.SetActive(true);
 			skillBtn[5].transform.parent.FindChild("Label").GetComponent<UILabel>().text = "回春术";
 		}
-		if (gmg.getGameSkill(2) == true){
+		if (gmg.getGameSkill(2)){
 			labNoSkill.gameObject.SetActive(false);
 			skillBtn[6].transform.parent.gameObject.SetActive(true);	
 			skillBtn[6].transform.parent.FindChild("Label").GetComponent<UILabel>().text = "秋风落叶";
@@ -509,7 +509,7 @@ public class FightHuiHe : MonoBehaviour
 			enemy_MaxHp[i] = enemy_HP[i];
 			enemy_MaxMp[i] = enemy_MP[i];
 			lab_enemy_hp[i].text = ((int)enemy_HP[i]).ToString() + "/" + ((int)enemy_MaxHp[i]).ToString();
-			lab_enemy_hpTxture[i].fillAmount = (float)(enemy_HP[i] / enemy_MaxHp[i]);
+			lab_enemy_hpTxture[i].fillAmount = enemy_HP[i] / enemy_MaxHp[i];
 			lab_enemy_hpTxture[i].color = new Color(0/255f,255/255f,30/255f,255/255f);
 						
 			enemyAttType[i] = (int)NPCData.getInt(enemyid[i],2);
@@ -526,7 +526,7 @@ public class FightHuiHe : MonoBehaviour
 				enemyWeaponName[i] ="砂锅般大的小拳拳";
 		}
 		lab_enemy_hp1.text = ((int)enemy_HP[0]).ToString() + "/" + ((int)enemy_MaxHp[0]).ToString();
-		lab_enemy_hpTxture1.fillAmount = (float)(enemy_HP[0] / enemy_MaxHp[0]);
+		lab_enemy_hpTxture1.fillAmount = enemy_HP[0] / enemy_MaxHp[0];
 		lab_enemy_hpTxture1.color = new Color(0/255f,255/255f,30/255f,255/255f);
 
 		BXxing = 1;
@@ -2143,10 +2143,10 @@ public class FightHuiHe : MonoBehaviour
 		for (int i=0; i<actorCount; i++)
 		{
 			lab_actor_hp[i].text = ((int)actor_HP[i]).ToString() + "/" + ((int)actor_MaxHp[i]).ToString();
-			lab_actor_hpTxture[i].fillAmount = (float)(actor_HP[i] / actor_MaxHp[i]);
+			lab_actor_hpTxture[i].fillAmount = actor_HP[i] / actor_MaxHp[i];
 
 			lab_actor_mp[i].text = ((int)actor_MP[i]).ToString() + "/" + ((int)actor_MaxMp[i]).ToString();
-			lab_actor_mpTxture[i].fillAmount = (float)(actor_MP[i] / actor_MaxMp[i]);
+			lab_actor_mpTxture[i].fillAmount = actor_MP[i] / actor_MaxMp[i];
 
 			if (lab_actor_hpTxture[i].fillAmount>0.6){
 				lab_actor_hpTxture[i].color = new Color(0/255f,255/255f,30/255f,255/255f);
@@ -2160,9 +2160,9 @@ public class FightHuiHe : MonoBehaviour
 
 		}
 		lab_actor_hp1.text = ((int)actor_HP[0]).ToString() + "/" + ((int)actor_MaxHp[0]).ToString();
-		lab_actor_hpTxture1.fillAmount = (float)(actor_HP[0] / actor_MaxHp[0]);
+		lab_actor_hpTxture1.fillAmount = actor_HP[0] / actor_MaxHp[0];
 		lab_actor_mp1.text = ((int)actor_MP[0]).ToString() + "/" + ((int)actor_MaxMp[0]).ToString();
-		lab_actor_mpTxture1.fillAmount = (float)(actor_MP[0] / actor_MaxMp[0]);
+		lab_actor_mpTxture1.fillAmount = actor_MP[0] / actor_MaxMp[0];
 		if (lab_actor_hpTxture1.fillAmount>0.6){
 			lab_actor_hpTxture1.color = new Color(0/255f,255/255f,30/255f,255/255f);
 		}
@@ -2175,7 +2175,7 @@ public class FightHuiHe : MonoBehaviour
 		for (int i=0; i<enemyCount; i++)
 		{
 			lab_enemy_hp[i].text = ((int)enemy_HP[i]).ToString() + "/" + ((int)enemy_MaxHp[i]).ToString();
-			lab_enemy_hpTxture[i].fillAmount = (float)(enemy_HP[i] / enemy_MaxHp[i]);
+			lab_enemy_hpTxture[i].fillAmount = enemy_HP[i] / enemy_MaxHp[i];
 			
 			if (lab_enemy_hpTxture[i].fillAmount>0.6){
 				lab_enemy_hpTxture[i].color = new Color(0/255f,255/255f,30/255f,255/255f);
@@ -2188,7 +2188,7 @@ public class FightHuiHe : MonoBehaviour
 			}
 		}
 		lab_enemy_hp1.text = ((int)enemy_HP[0]).ToString() + "/" + ((int)enemy_MaxHp[0]).ToString();
-		lab_enemy_hpTxture1.fillAmount = (float)(enemy_HP[0] / enemy_MaxHp[0]);
+		lab_enemy_hpTxture1.fillAmount = enemy_HP[0] / enemy_MaxHp[0];
 
 		if (lab_enemy_hpTxture1.fillAmount>0.6){
 			lab_enemy_hpTxture1.color = new Color(0/255f,255/255f,30/255f,255/255f);
@@ -2203,7 +2203,7 @@ public class FightHuiHe : MonoBehaviour
 			btn_Skill.GetComponent<UITexture>().color=new Color(125/255f,125/255f,125/255f,255/255f);
 		}
 		else{
-			btn_Skill.GetComponent<UITexture>().color=new Color(255/255f,255/255f,255/255f,255/255f);
+			btn_Skill.GetComponent<UITexture>().color=Color.white;
 		}
 
 		// Loss is decided only by slot 0's HP; companions reaching 0 do not end the battle.
@@ -2287,7 +2287,7 @@ public class FightHuiHe : MonoBehaviour
 			if (enemyAttType[0]>100)
 				bb=getAttackTeshuText1() + addms;
 			else
-				bb=getAttakMiaoShuText(actorAttType[actorIndex],actor_level[actorIndex]) + addms;
+				bb=getAttackMiaoShuText(actorAttType[actorIndex],actor_level[actorIndex]) + addms;
 
 			// BW1, BW2, BW3 and BW5 must be replaced before plain BW. Otherwise the BW replacement
 			// would eat the prefix of the numbered tokens and leave stray digits in the text.
@@ -2400,7 +2400,7 @@ public class FightHuiHe : MonoBehaviour
 		if (enemyAttType[0]>100)
 			q=getAttackTeshuText1() + addms;
 		else
-			q=getAttakMiaoShuText(actorAttType[actorIndex],actor_level[actorIndex]) + addms;
+			q=getAttackMiaoShuText(actorAttType[actorIndex],actor_level[actorIndex]) + addms;
 
 		q = q.Replace("N1",actorName[actorIndex]).Replace("N2",enemyName[cur_enemy_index]).Replace("SW",actorWeaponName[actorIndex])
 			.Replace("BW1",FightStringSrc.GetGjBw(Random.Range(4,6)))
@@ -2618,7 +2618,7 @@ public class FightHuiHe : MonoBehaviour
 
 			string bb = string.Empty;
 			if (aitype ==1)
-				bb = getAttakMiaoShuText(enemyAttType[enemyIndex],enemy_level[enemyIndex]) + addms;
+				bb = getAttackMiaoShuText(enemyAttType[enemyIndex],enemy_level[enemyIndex]) + addms;
 			else
 				bb = getEnemySkillText(skillName) + addms;
 
@@ -2719,7 +2719,7 @@ public class FightHuiHe : MonoBehaviour
 			{
 				addms = addms + actorName[cur_actor_index] + FightStringSrc.GetZhuangTai(10);
 			}
-			string q = getAttakMiaoShuText(enemyAttType[enemyIndex],enemy_level[enemyIndex]) + addms;
+			string q = getAttackMiaoShuText(enemyAttType[enemyIndex],enemy_level[enemyIndex]) + addms;
 			q = q.Replace("N1",enemyName[enemyIndex]).Replace("N2",actorName[cur_actor_index]).Replace("SW",enemyWeaponName[enemyIndex])
 				.Replace("BW1",FightStringSrc.GetGjBw(Random.Range(4,6)))
 					.Replace("BW2",FightStringSrc.GetGjBw(Random.Range(5,11)))
@@ -2887,8 +2887,7 @@ public class FightHuiHe : MonoBehaviour
 	
 	private void getXiangXing(int eid)
 	{
-		int q = eid;
-		switch (q) {
+		switch (eid) {
 			case 1:
 				BXxing = 0;
 				break;
@@ -2971,7 +2970,7 @@ public class FightHuiHe : MonoBehaviour
 	/// Attack text is chosen by attack type, then by level band. Some bands pick one of two texts
 	/// with a 50/50 roll.
 	/// </summary>
-	private string getAttakMiaoShuText(int ttype,int mlevel){
+	private string getAttackMiaoShuText(int ttype,int mlevel){
 
 		if (ttype ==0){
 			if (mlevel <25){
@@ -3388,15 +3387,15 @@ public class FightHuiHe : MonoBehaviour
 		
 		lab_actor_hp[0].text = ((int)actor_HP[0]).ToString() + "/" + ((int)actor_MaxHp[0]).ToString();
 		lab_actor_mp[0].text = ((int)actor_MP[0]).ToString() + "/" + ((int)actor_MaxMp[0]).ToString();
-		lab_actor_hpTxture[0].fillAmount = (float)(actor_HP[0] / actor_MaxHp[0]);
+		lab_actor_hpTxture[0].fillAmount = actor_HP[0] / actor_MaxHp[0];
 		lab_actor_hpTxture[0].color = new Color(0/255f,255/255f,30/255f,255/255f);
-		lab_actor_mpTxture[0].fillAmount = (float)(actor_MP[0] / actor_MaxMp[0]);
+		lab_actor_mpTxture[0].fillAmount = actor_MP[0] / actor_MaxMp[0];
 
 		lab_actor_hp1.text = ((int)actor_HP[0]).ToString() + "/" + ((int)actor_MaxHp[0]).ToString();
 		lab_actor_mp1.text = ((int)actor_MP[0]).ToString() + "/" + ((int)actor_MaxMp[0]).ToString();
-		lab_actor_hpTxture1.fillAmount = (float)(actor_HP[0] / actor_MaxHp[0]);
+		lab_actor_hpTxture1.fillAmount = actor_HP[0] / actor_MaxHp[0];
 		lab_actor_hpTxture1.color = new Color(0/255f,255/255f,30/255f,255/255f);
-		lab_actor_mpTxture1.fillAmount = (float)(actor_MP[0] / actor_MaxMp[0]);
+		lab_actor_mpTxture1.fillAmount = actor_MP[0] / actor_MaxMp[0];
 
 		// The player counts as armed only if the stored g_wuqi value is positive. Armed players
 		// use their school number as attack type; unarmed players use 0, which blocks weapon
@@ -3434,15 +3433,15 @@ public class FightHuiHe : MonoBehaviour
 		if (actorCount == 2)
 		{
 			// With two actors, whichever companion slot is filled supplies the stats.
-			int friend_ide=0;
+			int friend_id=0;
 			if (gmg.friend_id1 !=0)
-				friend_ide=gmg.friend_id1;
+				friend_id=gmg.friend_id1;
 			else
-				friend_ide=gmg.friend_id2;
-			actor_level[1] = (int)NPCData.getInt(friend_ide,1);
+				friend_id=gmg.friend_id2;
+			actor_level[1] = (int)NPCData.getInt(friend_id,1);
 			actor_Att[1] = int.Parse(Util.CallMethod("Game", "GetActorFightData2",actor_level[1],1,1)[0].ToString());
 			actor_Def[1] = int.Parse(Util.CallMethod("Game", "GetActorFightData2",actor_level[1],1,5)[0].ToString());
-			actor_Ski[1] = NPCData.getInt(friend_ide,3);
+			actor_Ski[1] = NPCData.getInt(friend_id,3);
 			actor_HP[1] = int.Parse(Util.CallMethod("Game", "GetActorFightData2",actor_level[1],1,3)[0].ToString());
 			actor_MP[1] = int.Parse(Util.CallMethod("Game", "GetActorFightData2",actor_level[1],1,4)[0].ToString());
 			actor_Hit [1]= int.Parse(Util.CallMethod("Game", "GetActorFightData2",actor_level[1],1,6)[0].ToString());
@@ -3452,13 +3451,13 @@ public class FightHuiHe : MonoBehaviour
 			
 			lab_actor_hp[1].text = ((int)actor_HP[1]).ToString() + "/" + ((int)actor_MaxHp[1]).ToString();
 			lab_actor_mp[1].text = ((int)actor_MP[1]).ToString() + "/" + ((int)actor_MaxMp[1]).ToString();
-			lab_actor_hpTxture[1].fillAmount = (float)(actor_HP[1] / actor_MaxHp[1]);
+			lab_actor_hpTxture[1].fillAmount = actor_HP[1] / actor_MaxHp[1];
 			lab_actor_hpTxture[1].color = new Color(0/255f,255/255f,30/255f,255/255f);
-			lab_actor_mpTxture[1].fillAmount = (float)(actor_MP[1] / actor_MaxMp[1]);
+			lab_actor_mpTxture[1].fillAmount = actor_MP[1] / actor_MaxMp[1];
 			
-			actorAttType[1]= (byte)NPCData.getInt(friend_ide,2);
-			int bisha11=(int)NPCData.getInt(friend_ide,3);
-			if (actorAttType[1]>0 && bisha11 >300)
+			actorAttType[1]= (byte)NPCData.getInt(friend_id,2);
+			int bisha=(int)NPCData.getInt(friend_id,3);
+			if (actorAttType[1]>0 && bisha >300)
 				actorWeaponName[1] = Util.CallMethod("Game", "GetActorEquName",1)[0].ToString();
 			else
 				actorWeaponName[1] ="砂锅般大的小拳拳";
@@ -3478,9 +3477,9 @@ public class FightHuiHe : MonoBehaviour
 			actor_MaxMp[1] = actor_MP[1];
 			
 			lab_actor_hp[1].text = ((int)actor_HP[1]).ToString() + "/" + ((int)actor_MaxHp[1]).ToString();
-			lab_actor_hpTxture[1].fillAmount = (float)(actor_HP[1] / actor_MaxHp[1]);
+			lab_actor_hpTxture[1].fillAmount = actor_HP[1] / actor_MaxHp[1];
 			lab_actor_hpTxture[1].color = new Color(0/255f,255/255f,30/255f,255/255f);
-			lab_actor_mpTxture[1].fillAmount = (float)(actor_MP[1] / actor_MaxMp[1]);
+			lab_actor_mpTxture[1].fillAmount = actor_MP[1] / actor_MaxMp[1];
 			
 			actorAttType[1]= (byte)NPCData.getInt(gmg.friend_id1,2);
 			
@@ -3497,20 +3496,20 @@ public class FightHuiHe : MonoBehaviour
 			actor_MaxMp[2] = actor_MP[2];
 			
 			lab_actor_hp[2].text = ((int)actor_HP[2]).ToString() + "/" + ((int)actor_MaxHp[2]).ToString();
-			lab_actor_hpTxture[2].fillAmount = (float)(actor_HP[2] / actor_MaxHp[2]);
+			lab_actor_hpTxture[2].fillAmount = actor_HP[2] / actor_MaxHp[2];
 			lab_actor_hpTxture[2].color = new Color(0/255f,255/255f,30/255f,255/255f);
-			lab_actor_mpTxture[2].fillAmount = (float)(actor_MP[2] / actor_MaxMp[2]);
+			lab_actor_mpTxture[2].fillAmount = actor_MP[2] / actor_MaxMp[2];
 			
 			actorAttType[2]= (byte)NPCData.getInt(gmg.friend_id2,2);
 			NoAction_NUM[1]=0;
 			NoAction_NUM[2]=0;
-			int bisha11=(int)NPCData.getInt(gmg.friend_id1,3);
-			if (actorAttType[1]>0 && bisha11 >300)
+			int bisha=(int)NPCData.getInt(gmg.friend_id1,3);
+			if (actorAttType[1]>0 && bisha >300)
 				actorWeaponName[1] = Util.CallMethod("Game", "GetActorEquName",1)[0].ToString();
 			else
 				actorWeaponName[1] ="砂锅般大的小拳拳";
-			bisha11=(int)NPCData.getInt(gmg.friend_id2,3);
-			if (actorAttType[2]>0 && bisha11 >300)
+			bisha=(int)NPCData.getInt(gmg.friend_id2,3);
+			if (actorAttType[2]>0 && bisha >300)
 				actorWeaponName[2] = Util.CallMethod("Game", "GetActorEquName",1)[0].ToString();
 			else
 				actorWeaponName[2] ="砂锅般大的小拳拳";
