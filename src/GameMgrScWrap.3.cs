@@ -22,11 +22,11 @@ public partial class GameMgrScWrap
 			// the field assignment, with obj still null, and gets the nil message. A non-null
 			// object of another type throws InvalidCastException here instead, and its message is
 			// passed through.
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Argument 2 must be a real Lua boolean. It is type-checked rather than read by Lua
 			// truthiness, so passing 0, 1 or a string raises an error instead of setting the flag.
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id21 = task_id;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id21 = arg0;
 			// No values are pushed back, so the assignment yields nothing to the script.
 			return 0;
 		}
@@ -49,9 +49,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id22 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id22 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -68,9 +68,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id23 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id23 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -87,9 +87,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id24 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id24 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -106,9 +106,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id25 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id25 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -125,9 +125,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id26 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id26 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -144,9 +144,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id27 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id27 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -163,9 +163,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id28 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id28 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -182,9 +182,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id29 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id29 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -201,13 +201,13 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Unlike most neighbouring task fields, task_id30 holds an int, so scripts must pass a
 			// number here and a boolean is rejected. The double from Lua is truncated toward zero:
 			// 3.9 stores 3 and -2.7 stores -2. In the default unchecked context, NaN or a value
 			// outside the int range yields an unspecified int, not an exception.
-			int task_id = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.task_id30 = task_id;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.task_id30 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -224,11 +224,11 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// task_id30b takes a boolean even though task_id30 above takes a number. Scripts must
 			// match each field's type, not the shared prefix.
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id30b = task_id;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id30b = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -245,10 +245,10 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Same truncation as task_id30: 12.5 stores 12 and -0.5 stores 0.
-			int task_id30Zong = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.task_id30Zong = task_id30Zong;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.task_id30Zong = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -265,9 +265,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id31 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id31 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -284,9 +284,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id32 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id32 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -303,9 +303,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id33 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id33 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -322,9 +322,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id34 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id34 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -341,9 +341,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id35 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id35 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -360,11 +360,11 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Another numeric task field among the boolean ones. Fractions truncate toward zero,
 			// so 7.99 stores 7.
-			int task_id = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.task_id36 = task_id;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.task_id36 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -381,9 +381,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id37 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id37 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -400,9 +400,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id38 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id38 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -419,10 +419,10 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Numeric, not boolean, like task_id30 and task_id36. Fractions truncate toward zero.
-			int task_id = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.task_id39 = task_id;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.task_id39 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -439,9 +439,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id40 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id40 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -458,9 +458,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id41 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id41 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -477,9 +477,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id42 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id42 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -496,10 +496,10 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Numeric field. The double is truncated toward zero before it is stored.
-			int task_id = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.task_id43 = task_id;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.task_id43 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -516,9 +516,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id44 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id44 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -535,9 +535,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id45 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id45 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -554,9 +554,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id46 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id46 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -573,9 +573,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id47 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id47 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -592,9 +592,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id48 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id48 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -611,9 +611,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id49 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id49 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -630,9 +630,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id50 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id50 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -649,9 +649,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			bool task_id = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.task_id51 = task_id;
+			GameMgrSc o = (GameMgrSc)obj;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.task_id51 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -668,10 +668,10 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Numeric field, truncated toward zero like the other int task counters.
-			int task_id = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.task_id54 = task_id;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.task_id54 = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -688,11 +688,11 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// The mana bonus is truncated toward zero, so 10.6 stores 10 and -10.6 stores -10. No
 			// clamp is applied here, so negative values are stored as given.
-			int add_mp = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.add_mp = add_mp;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.add_mp = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -709,11 +709,11 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Same truncation as add_mp: 25.9 stores 25. Negative values also pass through
 			// unchanged.
-			int add_hp = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.add_hp = add_hp;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.add_hp = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -730,13 +730,13 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Narrowed from double to float, so precision beyond about seven significant digits is
 			// lost. 16777217 stores 16777216, and 0.1 stores the nearest float rather than exactly
 			// 0.1. Comparing this field for equality with a Lua number can therefore fail after a
 			// round trip.
-			float player_neice_flag = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.player_neice_flag = player_neice_flag;
+			float arg0 = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.player_neice_flag = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -753,11 +753,11 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Same strict boolean check as the task flags. A number or nil in slot 2 raises an
 			// error instead of being treated as true or false.
-			bool petOs = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			gameMgrSc.petOs = petOs;
+			bool arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			o.petOs = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -774,11 +774,11 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Pet levels are stored as ints, so 4.5 stores 4. The same truncation applies to
 			// pet2_lv through pet5_lv below, and no range limit is applied at this layer.
-			int pet1_lv = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.pet1_lv = pet1_lv;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.pet1_lv = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -795,10 +795,10 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Same conversion as pet1_lv. Only the target field differs.
-			int pet2_lv = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.pet2_lv = pet2_lv;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.pet2_lv = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -815,9 +815,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			int pet3_lv = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.pet3_lv = pet3_lv;
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.pet3_lv = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -834,9 +834,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			int pet4_lv = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.pet4_lv = pet4_lv;
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.pet4_lv = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -853,9 +853,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			int pet5_lv = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.pet5_lv = pet5_lv;
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.pet5_lv = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -872,12 +872,12 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Argument 2 goes through ToLua's string check before anything is written. If the
 			// check throws, pet1_Name keeps its previous value, because the assignment below never
 			// runs.
-			string pet1_Name = LuaInterface.ToLua.CheckString(L, 2);
-			gameMgrSc.pet1_Name = pet1_Name;
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			o.pet1_Name = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -894,10 +894,10 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Same string check as pet1_Name. A failure leaves pet2_Name unchanged.
-			string pet2_Name = LuaInterface.ToLua.CheckString(L, 2);
-			gameMgrSc.pet2_Name = pet2_Name;
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			o.pet2_Name = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -914,9 +914,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			string pet3_Name = LuaInterface.ToLua.CheckString(L, 2);
-			gameMgrSc.pet3_Name = pet3_Name;
+			GameMgrSc o = (GameMgrSc)obj;
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			o.pet3_Name = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -933,9 +933,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			string pet4_Name = LuaInterface.ToLua.CheckString(L, 2);
-			gameMgrSc.pet4_Name = pet4_Name;
+			GameMgrSc o = (GameMgrSc)obj;
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			o.pet4_Name = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -952,9 +952,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			string pet5_Name = LuaInterface.ToLua.CheckString(L, 2);
-			gameMgrSc.pet5_Name = pet5_Name;
+			GameMgrSc o = (GameMgrSc)obj;
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			o.pet5_Name = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -971,11 +971,11 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
+			GameMgrSc o = (GameMgrSc)obj;
 			// Truncated toward zero like the pet levels, so 99.9 stores 99. The same applies to
 			// pet2_hg and pet3_hg below.
-			int pet1_hg = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.pet1_hg = pet1_hg;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.pet1_hg = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -992,9 +992,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			int pet2_hg = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.pet2_hg = pet2_hg;
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.pet2_hg = arg0;
 			return 0;
 		}
 		catch (System.Exception e)
@@ -1011,9 +1011,9 @@ public partial class GameMgrScWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			GameMgrSc gameMgrSc = (GameMgrSc)obj;
-			int pet3_hg = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			gameMgrSc.pet3_hg = pet3_hg;
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			o.pet3_hg = arg0;
 			return 0;
 		}
 		catch (System.Exception e)

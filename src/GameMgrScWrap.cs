@@ -341,8 +341,8 @@ public partial class GameMgrScWrap
 	}
 
 	/// <summary>
-	/// Passes an int amount to obj.AddGlodIngot. The shown code does nothing to keep the total from
-	/// going below zero, and any such limit would sit inside that method.
+	/// Passes an int amount to obj.AddGlodIngot. Nothing here keeps the total from going below
+	/// zero, and any such limit would sit inside that method.
 	/// </summary>
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
 	static int AddGlodIngot(System.IntPtr L)
