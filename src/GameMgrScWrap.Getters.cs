@@ -2190,368 +2190,40 @@ public partial class GameMgrScWrap
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_pet4_hg(IntPtr L)
+	private static int get_gameBuff_DEF_value(IntPtr L)
 	{
+		// Declared outside the try so the catch can tell whether the receiver itself was missing
+		// or a later step failed.
 		object obj = null;
 
 		try
 		{
+			// A nil receiver comes back as null, and the cast on the next line lets null through.
+			// The failure therefore shows up at the field access as a NullReferenceException, and
+			// the catch reports it with the nil message.
 			obj = ToLua.ToObject(L, 1);
+			// If slot 1 holds an object of another type, this cast throws InvalidCastException. In
+			// that case obj is non-null, so the catch reports e.Message rather than the nil text.
 			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.pet4_hg = arg0;
-			return 0;
+			int ret = o.gameBuff_DEF_value;
+			// The int field is pushed as a Lua integer, so scripts read a whole number with no
+			// fractional part.
+			LuaDLL.lua_pushinteger(L, ret);
+			// The return value is the count of results pushed onto the Lua stack. Getters push
+			// exactly one.
+			return 1;
 		}
 		catch(Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet4_hg on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_pet1_exp(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.pet1_exp = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet1_exp on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_pet2_exp(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.pet2_exp = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet2_exp on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_pet3_exp(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.pet3_exp = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet3_exp on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_pet4_exp(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.pet4_exp = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet4_exp on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_cur_pet_id(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.cur_pet_id = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index cur_pet_id on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_fightEnd_StrItem(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			string arg0 = ToLua.CheckString(L, 2);
-			o.fightEnd_StrItem = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index fightEnd_StrItem on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_fightEnd_StrGlod(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			string arg0 = ToLua.CheckString(L, 2);
-			o.fightEnd_StrGlod = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index fightEnd_StrGlod on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_fightEnd_StrExp(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			string arg0 = ToLua.CheckString(L, 2);
-			o.fightEnd_StrExp = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index fightEnd_StrExp on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_gameBuff_HP_time(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.gameBuff_HP_time = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_HP_time on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_gameBuff_MP_time(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.gameBuff_MP_time = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_MP_time on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_gameBuff_ATK_time(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.gameBuff_ATK_time = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_ATK_time on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_gameBuff_DEF_time(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.gameBuff_DEF_time = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_DEF_time on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_gameBuff_MZ_time(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.gameBuff_MZ_time = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_MZ_time on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_gameBuff_SB_time(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.gameBuff_SB_time = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_SB_time on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_gameBuff_HP_value(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.gameBuff_HP_value = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_HP_value on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_gameBuff_MP_value(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.gameBuff_MP_value = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_MP_value on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_gameBuff_ATK_value(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.gameBuff_ATK_value = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_ATK_value on a nil value" : e.Message);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_gameBuff_DEF_value(IntPtr L)
-	{
-		object obj = null;
-
-		try
-		{
-			obj = ToLua.ToObject(L, 1);
-			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.gameBuff_DEF_value = arg0;
-			return 0;
-		}
-		catch(Exception e)
-		{
+			// Turns the managed exception into a Lua error, so no C# exception crosses into native
+			// Lua code. The wording mirrors Lua's own message for indexing nil, so script authors
+			// see a familiar error.
 			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_DEF_value on a nil value" : e.Message);
 		}
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_gameBuff_MZ_value(IntPtr L)
+	private static int get_gameBuff_MZ_value(IntPtr L)
 	{
 		object obj = null;
 
@@ -2559,9 +2231,9 @@ public partial class GameMgrScWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.gameBuff_MZ_value = arg0;
-			return 0;
+			int ret = o.gameBuff_MZ_value;
+			LuaDLL.lua_pushinteger(L, ret);
+			return 1;
 		}
 		catch(Exception e)
 		{
@@ -2570,7 +2242,7 @@ public partial class GameMgrScWrap
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_gameBuff_SB_value(IntPtr L)
+	private static int get_gameBuff_SB_value(IntPtr L)
 	{
 		object obj = null;
 
@@ -2578,9 +2250,9 @@ public partial class GameMgrScWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			GameMgrSc o = (GameMgrSc)obj;
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			o.gameBuff_SB_value = arg0;
-			return 0;
+			int ret = o.gameBuff_SB_value;
+			LuaDLL.lua_pushinteger(L, ret);
+			return 1;
 		}
 		catch(Exception e)
 		{
@@ -2589,7 +2261,7 @@ public partial class GameMgrScWrap
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	private static int set_time_sjc(IntPtr L)
+	private static int get_time_sjc(IntPtr L)
 	{
 		object obj = null;
 
@@ -2597,9 +2269,11 @@ public partial class GameMgrScWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			GameMgrSc o = (GameMgrSc)obj;
-			string arg0 = ToLua.CheckString(L, 2);
-			o.time_sjc = arg0;
-			return 0;
+			// The string is passed to Lua as it stands, with no formatting or parsing on this
+			// side.
+			string ret = o.time_sjc;
+			LuaDLL.lua_pushstring(L, ret);
+			return 1;
 		}
 		catch(Exception e)
 		{

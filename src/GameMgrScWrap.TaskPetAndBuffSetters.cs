@@ -1,3 +1,6 @@
+using System;
+using LuaInterface;
+
 public partial class GameMgrScWrap
 {
 	/// <summary>
@@ -1019,6 +1022,424 @@ public partial class GameMgrScWrap
 		catch (System.Exception e)
 		{
 			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet3_hg on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_pet4_hg(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.pet4_hg = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet4_hg on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_pet1_exp(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.pet1_exp = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet1_exp on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_pet2_exp(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.pet2_exp = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet2_exp on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_pet3_exp(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.pet3_exp = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet3_exp on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_pet4_exp(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.pet4_exp = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index pet4_exp on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_cur_pet_id(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.cur_pet_id = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index cur_pet_id on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_fightEnd_StrItem(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			string arg0 = ToLua.CheckString(L, 2);
+			o.fightEnd_StrItem = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index fightEnd_StrItem on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_fightEnd_StrGlod(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			string arg0 = ToLua.CheckString(L, 2);
+			o.fightEnd_StrGlod = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index fightEnd_StrGlod on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_fightEnd_StrExp(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			string arg0 = ToLua.CheckString(L, 2);
+			o.fightEnd_StrExp = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index fightEnd_StrExp on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_gameBuff_HP_time(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.gameBuff_HP_time = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_HP_time on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_gameBuff_MP_time(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.gameBuff_MP_time = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_MP_time on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_gameBuff_ATK_time(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.gameBuff_ATK_time = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_ATK_time on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_gameBuff_DEF_time(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.gameBuff_DEF_time = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_DEF_time on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_gameBuff_MZ_time(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.gameBuff_MZ_time = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_MZ_time on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_gameBuff_SB_time(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.gameBuff_SB_time = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_SB_time on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_gameBuff_HP_value(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.gameBuff_HP_value = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_HP_value on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_gameBuff_MP_value(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.gameBuff_MP_value = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_MP_value on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_gameBuff_ATK_value(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.gameBuff_ATK_value = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_ATK_value on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_gameBuff_DEF_value(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.gameBuff_DEF_value = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_DEF_value on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_gameBuff_MZ_value(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.gameBuff_MZ_value = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_MZ_value on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_gameBuff_SB_value(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			o.gameBuff_SB_value = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index gameBuff_SB_value on a nil value" : e.Message);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	private static int set_time_sjc(IntPtr L)
+	{
+		object obj = null;
+
+		try
+		{
+			obj = ToLua.ToObject(L, 1);
+			GameMgrSc o = (GameMgrSc)obj;
+			string arg0 = ToLua.CheckString(L, 2);
+			o.time_sjc = arg0;
+			return 0;
+		}
+		catch(Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, obj == null ? "attempt to index time_sjc on a nil value" : e.Message);
 		}
 	}
 }
